@@ -1,0 +1,123 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+
+using System.Windows;
+
+namespace Calmedor.Localization
+{
+	public abstract class XamlLocalization
+	{
+		private const string DefaultLanguage = "en";
+
+		private static readonly HashSet<string> languages;
+		private static ResourceDictionary dictionary;
+
+		static XamlLocalization()
+		{
+			languages = new HashSet<string>();
+
+			// Find supported languages.
+			var assemblyQ = Assembly.GetExecutingAssembly();
+			LoadLanguages(assemblyQ);
+		}
+
+		private static void LoadLanguages(object o)
+		{
+			var assembly = (Assembly) o;
+
+			using (var stream = assembly.GetManifestResourceStream(assembly.GetName().Name + ".g.resources"))
+			{
+				if (stream != null)
+					using (var reader = new ResourceReader(stream))
+						foreach (DictionaryEntry resource in reader)
+						{
+							var file = new FileInfo(resource.Key.ToString());
+							// Only .xaml entries count; the language name is the key minus that
+							// extension.
+							if (file.Extension != ".xaml")
+								continue;
+
+							var language = resource.Key.ToString().Replace(".xaml", "");
+							languages.Add(language);
+						}
+			}
+		}
+
+		public static IEnumerable<System.Globalization.CultureInfo> Languages
+		{
+			get
+			{
+				// The default is always listed; names that are not valid cultures throw and are
+				// dropped as null.
+				return new HashSet<string>(languages) { DefaultLanguage }
+					.Select(language =>
+					{
+						try
+						{
+							return new System.Globalization.CultureInfo(language);
+						}
+						catch (Exception)
+						{
+							return null;
+						}
+					})
+					.Where(o => o != null);
+			}
+		}
+
+		/// <summary>
+		/// Changes language of the app. Example language: "en" or "en-US"
+		/// </summary>
+		public static void Set(string language)
+		{
+			// Loading the default first also drops the previous language, so keys the chosen file
+			// lacks fall back to default texts.
+			if (language != DefaultLanguage)
+				LoadDictionary(DefaultLanguage);
+
+			LoadDictionary(language);
+
+			Dynamic.Update(null);
+		}
+
+		private static void LoadDictionary(string language)
+		{
+			ResourceDictionary resource;
+			try
+			{
+				resource = new ResourceDictionary();
+				resource.Source = new Uri("/Resources/Languages/" + language + ".xaml", UriKind.Relative);
+			}
+			catch (Exception)
+			{
+				// A missing or invalid language file leaves the current dictionaries as they are.
+				return;
+			}
+
+			if (dictionary != null)
+			{
+				Application.Current.Resources.MergedDictionaries.Remove(dictionary);
+				dictionary = null;
+			}
+
+			// Added last so its keys win over default texts merged earlier.
+			Application.Current.Resources.MergedDictionaries.Add(resource);
+
+			// Only a non-default dictionary is tracked, so the default stays merged underneath and
+			// the next language replaces just this one.
+			if (language != DefaultLanguage)
+				dictionary = resource;
+		}
+
+		private static readonly DynamicResource dynamic = new DynamicResource();
+		public static DynamicResource Dynamic
+		{
+			get { return dynamic; }
+		}
+	}
+}
