@@ -28,7 +28,7 @@ namespace Calmedor.Localization
         {
             // The text is resolved on every call rather than cached, so each call reflects the
             // current language.
-            return XamlLocalization.Dynamic.I0iLI30iZ(this);
+            return XamlLocalization.Dynamic[this];
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -37,12 +37,12 @@ namespace Calmedor.Localization
 						foreach (DictionaryEntry resource in reader)
 						{
 							var file = new FileInfo(resource.Key.ToString());
-							// Only .xaml entries count; the language name is the key minus that
-							// extension.
+							// Only .xaml entries count; the language name is the file's name minus
+							// that extension.
 							if (file.Extension != ".xaml")
 								continue;
 
-							var language = resource.Key.ToString().Replace(".xaml", "");
+							var language = file.Name.Replace(".xaml", "");
 							languages.Add(language);
 						}
 			}
