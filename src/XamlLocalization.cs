@@ -16,6 +16,7 @@ namespace Calmedor.Localization
 
 		private static readonly HashSet<string> languages;
 		private static ResourceDictionary dictionary;
+		private static ResourceDictionary defaultDictionary;
 
 		static XamlLocalization()
 		{
@@ -105,13 +106,20 @@ namespace Calmedor.Localization
 				dictionary = null;
 			}
 
+			// A new default replaces the one merged before it, so repeated calls do not pile up
+			// copies.
+			if (language == DefaultLanguage && defaultDictionary != null)
+				Application.Current.Resources.MergedDictionaries.Remove(defaultDictionary);
+
 			// Added last so its keys win over default texts merged earlier.
 			Application.Current.Resources.MergedDictionaries.Add(resource);
 
-			// Only a non-default dictionary is tracked, so the default stays merged underneath and
-			// the next language replaces just this one.
+			// The default is tracked apart from the chosen language, so it stays merged underneath
+			// and the next language replaces just the chosen one.
 			if (language != DefaultLanguage)
 				dictionary = resource;
+			else
+				defaultDictionary = resource;
 		}
 
 		private static readonly DynamicResource dynamic = new DynamicResource();
