@@ -5,21 +5,20 @@ namespace Calmedor.Localization
 {
     public partial class DynamicResource : INotifyPropertyChanged
     {
-        public string this[string o] => GetResourceString(o);
+        public string this[string key] => GetResourceString(key);
 
-        internal string this[ResourceName r] => this[r.Name] as string;
+        internal string this[ResourceName resourceName] => this[resourceName.Name];
 
         public event PropertyChangedEventHandler PropertyChanged;
-        internal void OnPropertyChanged(string o)
+        internal void OnPropertyChanged(string propertyName)
         {
-            var p = PropertyChanged;
-            p?.Invoke(this, new PropertyChangedEventArgs(o));
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
         // A null name tells WPF that every indexer binding changed.
-        internal void Update(string o)
+        internal void Update(string propertyName)
         {
-            OnPropertyChanged(o);
+            OnPropertyChanged(propertyName);
         }
 
         private static string GetResourceString(string key)
