@@ -23,14 +23,11 @@ namespace Calmedor.Localization
 			languages = new HashSet<string>();
 
 			// Find supported languages.
-			var assemblyQ = Assembly.GetExecutingAssembly();
-			LoadLanguages(assemblyQ);
+			LoadLanguages(Assembly.GetExecutingAssembly());
 		}
 
-		private static void LoadLanguages(object o)
+		private static void LoadLanguages(Assembly assembly)
 		{
-			var assembly = (Assembly) o;
-
 			using (var stream = assembly.GetManifestResourceStream(assembly.GetName().Name + ".g.resources"))
 			{
 				if (stream != null)
@@ -67,7 +64,7 @@ namespace Calmedor.Localization
 							return null;
 						}
 					})
-					.Where(o => o != null);
+					.Where(culture => culture != null);
 			}
 		}
 
