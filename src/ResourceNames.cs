@@ -103,10 +103,6 @@ namespace Calmedor.Localization
         public static ResourceName EmailValidator_InvalidEmail { get; } = new ResourceName("EmailValidator_InvalidEmail");
 
         public static ResourceName UI_settingsForm_InvalidServer { get; } = new ResourceName("UI_settingsForm_InvalidServer");
-        /// <summary>
-        /// From here the blank lines between entries stop; grouping by blank lines carries no
-        /// meaning for the lookup, which depends only on the key strings.
-        /// </summary>
         public static ResourceName App_APICertificateFailedText { get; } = new ResourceName("App_APICertificateFailedText");
         public static ResourceName Updater_UI_Form_OpenSupportPage { get; } = new ResourceName("Updater_UI_Form_OpenSupportPage");
         /// <summary>
